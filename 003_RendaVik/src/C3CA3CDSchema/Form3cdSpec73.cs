@@ -1,0 +1,64 @@
+using Newtonsoft.Json;
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace RendaVik.C3CA3CDSchema
+{
+    /// <summary>
+    /// Schema Class that stores detail
+    /// about Losss.
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class Form3cdSpecloss73
+    {
+        [Newtonsoft.Json.JsonProperty("Form3cdSpec73Flag", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string Form3cdSpec73Flag { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("Form3cdSpec73Detail", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [System.ComponentModel.DataAnnotations.Range(0, 99999999999999)]
+        public long? Form3cdSpec73Detail { get; set; }
+
+        
+    }
+
+    /// <summary>
+    /// Schema Class that stores detail
+    /// about Loss at 73(1)(a).
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class Form3cdSpec73A
+    {
+        [Newtonsoft.Json.JsonProperty("Form3cdSpec73AFlag", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string Form3cdSpec73AFlag { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("Form3cdSpec73ADetail", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [System.ComponentModel.DataAnnotations.Range(0, 99999999999999)]
+        public long? Form3cdSpec73ADetail { get; set; }
+
+        
+    }
+
+    /// <summary>
+    /// Schema Class that stores detail
+    /// about Loss relating to 
+    /// deemed business 73(1)(c).
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class Form3cdSpecdeemdBus73
+    {
+       [Newtonsoft.Json.JsonProperty("Form3cdSpecdeemdBusFlag", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string Form3cdSpecdeemdBusFlag { get; set; }
+
+        [Newtonsoft.Json.JsonProperty("Form3cdSpecdeemdBusDetail", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [System.ComponentModel.DataAnnotations.Range(0, 99999999999999)]
+        public long? Form3cdSpecdeemdBusDetail { get; set; }
+
+        
+    }
+}

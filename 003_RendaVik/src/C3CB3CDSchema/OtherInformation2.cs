@@ -1,0 +1,15 @@
+namespace RendaVik.C3CB3CDSchema
+{
+    using Newtonsoft.Json;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
+    public partial class OtherInformation2
+    {
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Date", Required=Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings=true)]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("([12]\\d{3}-(0[1-9]|1[0-2])-(0[1-9]|[12]\\d|3[01]))")]
+        public string Date { get; set; }
+    }
+}

@@ -1,0 +1,25 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace RendaVik.C3CDSchema
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class Form3cdIncExpPriorPlAcc 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("Type", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required(AllowEmptyStrings = true)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string Type { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("Particulars", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string Particulars { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("Amount", Required = Newtonsoft.Json.Required.Always)]
+        public int Amount { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("PriorYear", Required = Newtonsoft.Json.Required.Always)]
+        public string PriorYear { get; set; }
+    }
+}

@@ -1,0 +1,16 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace RendaVik.C3CDSchema
+{
+    [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class Form3cdModvat 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("Amount", Required = Newtonsoft.Json.Required.Always)]
+        public int Amount { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("TreatmentOsModVat", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string TreatmentOsModVat { get; set; }
+    }
+}

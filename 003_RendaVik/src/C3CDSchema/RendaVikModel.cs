@@ -1,0 +1,306 @@
+namespace RendaVik.C3CDSchema
+{
+    #pragma warning disable // Disable all warnings
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class Json 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("FORM3CB", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public FORM3CB FORM3CB { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("AddressDetail", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public AddressDetail AddressDetail { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("AssesseeName", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public AssesseeName AssesseeName { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("CreationInfo", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public CreationInfo CreationInfo { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form_Details", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form_Details Form_Details { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("OtherInformation1", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public OtherInformation1 OtherInformation1 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("OtherInformation2", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public OtherInformation2 OtherInformation2 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("OtherInformation3", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public OtherInformation3 OtherInformation3 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("OtherInformation4", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public OtherInformation4 OtherInformation4 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("PartA", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public PartA PartA { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdIndirectTax", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdIndirectTax Form3cdIndirectTax { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdChangeInPartners", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdChangeInPartners Form3cdChangeInPartners { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdFirmAopDetailNew", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdFirmAopDetailNew Form3cdFirmAopDetailNew { get; set; }
+
+        [Newtonsoft.Json.JsonPropertyAttribute("F3cdFirmAopDtlNatOfBusiness", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public F3cdFirmAopDtlNatOfBusiness F3cdFirmAopDtlNatOfBusiness { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("F3cdFirmAopDtlChangeInNature", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public F3cdFirmAopDtlChangeInNature F3cdFirmAopDtlChangeInNature { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdBooksOfAccLst", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdBooksOfAccLst Form3cdBooksOfAccLst { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdBooksOfAccLstAddress", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdBooksOfAccLstAddress Form3cdBooksOfAccLstAddress { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdProfGainsPresum", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdProfGainsPresum Form3cdProfGainsPresum { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdChngMethAccVal", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdChngMethAccVal Form3cdChngMethAccVal { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdChngMethAccValChange", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdChngMethAccValChange Form3cdChngMethAccValChange { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdDisclVal", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdDisclVal Form3cdDisclVal { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("MethodValCS", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public MethodValCS MethodValCS { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdCapAsstSit", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdCapAsstSit Form3cdCapAsstSit { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtNotCredit", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdAmtNotCredit Form3cdAmtNotCredit { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdDrawbackRefundetc", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdDrawbackRefundetc Form3cdDrawbackRefundetc { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdLandBuildProperty", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdLandBuildProperty Form3cdLandBuildProperty { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdDeprAllw", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdDeprAllw Form3cdDeprAllw { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdDebitPlTotAllw", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdDebitPlTotAllw Form3cdDebitPlTotAllw { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdEmpBonusComm", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdEmpBonusComm Form3cdEmpBonusComm { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdEmpPfSuperann", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdEmpPfSuperann Form3cdEmpPfSuperann { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdDebPLExpnditure", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdDebPLExpnditure Form3cdDebPLExpnditure { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtInadm40A", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdAmtInadm40A Form3cdAmtInadm40A { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtInadm40ASubClauseiC", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [System.ComponentModel.DataAnnotations.Range(0, 99999999999999)]
+        public long Form3cdAmtInadm40ASubClauseiC { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtInadm40ASubClauseiia", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Form3cdAmtInadm40ASubClauseiia { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtInadm40ASubClauseiib", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Form3cdAmtInadm40ASubClauseiib { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtInadm40ASubClauseiii", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdAmtInadm40A Form3cdAmtInadm40ASubClauseiii { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtInadm40ASubClauseiv", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Form3cdAmtInadm40ASubClauseiv { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtInadm40ASubClausev", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Form3cdAmtInadm40ASubClausev { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtInadm40AAmtDebit", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdAmtInadm40AAmtDebit Form3cdAmtInadm40AAmtDebit { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdIncomeUnderSec40A_3", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdIncomeUnderSec40A_3 Form3cdIncomeUnderSec40A_3 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("ExpendSec40A_3", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public ExpendSec40A_3 ExpendSec40A_3 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdExpOth", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdExpOth Form3cdExpOth { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtDeemdProfGains", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public int Form3cdAmtDeemdProfGains { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdUnpaidStrySec43b", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdUnpaidStrySec43b Form3cdUnpaidStrySec43b { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdTaxPassedThrPl", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string Form3cdTaxPassedThrPl { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdProviChapterXVIIB", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdProviChapterXVIIB Form3cdProviChapterXVIIB { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec562viia", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec562viia Form3cdSec562viia { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec562viib", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec562viib Form3cdSec562viib { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec29IncOtherSourcesAb", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec29IncOtherSourcesAb Form3cdSec29IncOtherSourcesAb { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec29IncOtherSourcesBb", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec29IncOtherSourcesAb Form3cdSec29IncOtherSourcesBb { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdInadm", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdInadm Form3cdInadm { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec69d", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec69d Form3cdSec69d { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec92CE", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec92CE Form3cdSec92CE { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdIncurredExpenditure", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdIncurredExpenditure Form3cdIncurredExpenditure { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdImpermissibleSec96", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdImpermissibleSec96 Form3cdImpermissibleSec96 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec269ST31ba", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec269ST31ba Form3cdSec269ST31ba { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec269ST31bb", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec269ST31bb Form3cdSec269ST31bb { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec269ST31bc", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec269ST31bc Form3cdSec269ST31bc { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec269ST31bd", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec269ST31bd Form3cdSec269ST31bd { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdPymtSec40a2bDetail", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdPymtSec40a2bDetail Form3cdPymtSec40a2bDetail { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdProfGainsTax", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdProfGainsTax Form3cdProfGainsTax { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdProfGainsTaxSec41", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdProfGainsTaxSec41 Form3cdProfGainsTaxSec41 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtSec269ssDetail", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdAmtSec269ssDetail Form3cdAmtSec269ssDetail { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdPl", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdPl Form3cdPl { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdModvat", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdModvat Form3cdModvat { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdIncExpPriorPlAcc", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdIncExpPriorPlAcc Form3cdIncExpPriorPlAcc { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec269SSDtls", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec269SSDtls Form3cdSec269SSDtls { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAmtSec269tDetail", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdAmtSec269tDetail Form3cdAmtSec269tDetail { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec269TDtls", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec269TDtls Form3cdSec269TDtls { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec269TNewDtls", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec269TDtls Form3cdSec269TNewDtls { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdBflDa", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdBflDa Form3cdBflDa { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSpecloss73", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSpecloss73 Form3cdSpecloss73 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSpec73A", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSpec73A Form3cdSpec73A { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSpecdeemdBus73", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSpecdeemdBus73 Form3cdSpecdeemdBus73 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdChapVIaChapIII", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdChapVIaChapIII Form3cdChapVIaChapIII { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdChapXVII", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdChapXVII Form3cdChapXVII { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdTaxDedCollect", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdTaxDedCollect Form3cdTaxDedCollect { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdSec2011A206C7", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdSec2011A206C7 Form3cdSec2011A206C7 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdTradeRawProdDet", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdTradeRawProdDet Form3cdTradeRawProdDet { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdDistribtedProf115O", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdDistribtedProf115O Form3cdDistribtedProf115O { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdNatureOfDividend", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdNatureOfDividend Form3cdNatureOfDividend { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdAccountingRatioCalculations", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdAccountingRatioCalculations Form3cdAccountingRatioCalculations { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdFlags", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdFlags Form3cdFlags { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdFurnishStatemnt", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdFurnishStatemnt Form3cdFurnishStatemnt { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdFurnishAltReportSec286", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdFurnishAltReportSec286 Form3cdFurnishAltReportSec286 { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("ExpectedDate", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public string ExpectedDate { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdBreakUpGST", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdBreakUpGST Form3cdBreakUpGST { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3CDNatureOfBus", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3CDNatureOfBus Form3CDNatureOfBus { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("AddressDetails", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public AddressDetails AddressDetails { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("Form3cdRefundDmdPrevYr", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public Form3cdRefundDmdPrevYr Form3cdRefundDmdPrevYr { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("CostAudit", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public CostAudit CostAudit { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("AuditExcise", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public AuditExcise AuditExcise { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("AuditSec72", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        public AuditSec72 AuditSec72 { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
+    public class AssesseeName2 
+    {
+        [Newtonsoft.Json.JsonPropertyAttribute("FirstName", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string FirstName { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("MiddleName", Required = Newtonsoft.Json.Required.DisallowNull, NullValueHandling = Newtonsoft.Json.NullValueHandling.Ignore)]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string MiddleName { get; set; }
+        
+        [Newtonsoft.Json.JsonPropertyAttribute("LastName", Required = Newtonsoft.Json.Required.Always)]
+        [System.ComponentModel.DataAnnotations.Required]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"|(\s*([\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""][\s\w\d_=!@#$%\^*\(\){}\[\]\|\\:;',\.\?/~`\-\+<>&""]*)\s*)")]
+        public string LastName { get; set; }
+    }
+}

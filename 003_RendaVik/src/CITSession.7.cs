@@ -1,0 +1,43 @@
+#region Using Directives
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.Design;
+using System.Threading.Tasks;
+using System.Net.Http;
+using System.Net.NetworkInformation;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+using System.Web.Script.Serialization;
+using Newtonsoft.Json;
+using AutoMapper;
+using EntryDictionary = System.Collections.Generic.Dictionary<string, string>;
+using HtmlAgilityPack;
+using ITNet; // for redirect
+using emap; // for macGet
+#endregion
+
+namespace RendaVik {
+    [ClassInterface(ClassInterfaceType.AutoDual)]
+    [ComVisible(true)]
+    public partial class CITSession {
+
+		[ComVisible(true)]
+		public string[] GetAISNew(string sUserID, string sPassword, string year = "20202021") {
+			string[] m = { "ERRR" };
+			string[] p;
+			try {
+				// Task.Run moves the async call off the caller's thread, so its continuations
+				// don't need this thread; .Result then blocks and wraps any failure in an
+				// AggregateException.
+				p = Task.Run(() => GetAISNewAsync(sUserID, sPassword, year)).Result;
+			}
+			catch (Exception) {
+				// Any failure returns the single-entry "ERRR" array rather than throwing across
+				// COM.
+				p = m;
+			}
+			return p;
+		}
+	}
+}
