@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Looks up the validation message for a form-field identifier. It compares every key in

@@ -2,7 +2,7 @@ using System;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps a field error key to the message shown to the filer. The key is matched

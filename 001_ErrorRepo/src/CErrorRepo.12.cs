@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Each row pairs a field key (column 0) with the message shown for it (column 1). Rows are

@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps a validation field identifier to the message shown to the user. The identifier is

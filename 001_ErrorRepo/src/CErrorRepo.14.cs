@@ -2,7 +2,7 @@ using System;
 
 namespace ErrorRepo
 {
-	public partial class CErrorRepo
+	public partial class CErrorRepoW
 	{
 		/// <summary>
 		/// Maps a failed-check field identifier to the message shown to the filer. Entries are

@@ -2,7 +2,7 @@ using System;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Each row pairs a field identifier with the text shown when that field fails validation.

@@ -3,9 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace ErrorRepo
 {
-	[ClassInterface(ClassInterfaceType.AutoDual)]
-	[ComVisible(true)]
-	public partial class CErrorRepo
+	public partial class CErrorRepoW
 	{
 		/// <summary>
 		/// Maps a failed rule identifier to the message shown to the filer. A match means the whole

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps one field identifier to its validation message. The input matches an entry when it

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Looks up the validation message for a form field from part of its identifier. The check

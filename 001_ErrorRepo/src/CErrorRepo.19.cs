@@ -1,6 +1,6 @@
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps a failing field code to its validation message. The code is matched as a substring

@@ -5,7 +5,7 @@ namespace ErrorRepo
     // Version No: 1.9.3.0 //
     /////////////////////////
 
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps a validation key to the message for that field. Entries are tried top to bottom and

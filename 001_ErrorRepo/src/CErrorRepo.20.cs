@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps a rule identifier to its user-facing message by scanning the keys in the order

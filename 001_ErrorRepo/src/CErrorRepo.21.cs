@@ -7,7 +7,7 @@ namespace ErrorRepo
     /// <summary>
     /// Class for facilitating error repository related activity
     /// </summary>
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Each row pairs a field key (column 0) with the message shown for it (column 1). Row

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         
         /// <summary>

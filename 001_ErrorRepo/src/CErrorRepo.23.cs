@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps one validation field code to the message shown to the user. The match is reversed

@@ -1,6 +1,6 @@
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Each row holds two columns: index 0 is the error key and index 1 is the message for the

@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace ErrorRepo
 {
-     public partial class CErrorRepo
+     public partial class CErrorRepoW
      {
     private string e33(string serror)
             {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         #region Methods
 

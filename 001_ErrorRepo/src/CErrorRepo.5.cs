@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps a rule identifier, or any part of one, to the message shown to the taxpayer. The

@@ -6,7 +6,7 @@ namespace ErrorRepo
     /// E-Filling 2020-21 Busineess Rule Validation Class 
     /// Error Message Repository
     /// </summary>
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         #region "Display Error Message"
 

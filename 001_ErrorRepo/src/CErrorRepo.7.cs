@@ -5,7 +5,7 @@ using System.Data;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
 
         /// <summary>

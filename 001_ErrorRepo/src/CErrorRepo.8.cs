@@ -2,7 +2,7 @@ using System;
 
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps a check's error code to the message shown to the filer. The match is reversed: the

@@ -1,6 +1,6 @@
 namespace ErrorRepo
 {
-    public partial class CErrorRepo
+    public partial class CErrorRepoW
     {
         /// <summary>
         /// Maps one error or warning code to the text shown to the taxpayer. The comparison is

@@ -14,14 +14,4 @@ public partial class CErrorRepoW
 			return string.Empty;
 		}
 	}
-	public class CErrorRepoOld
-	{
-        /// <summary>
-        /// Returns an empty string whatever serror holds.
-        /// </summary>
-        public string GetErrorMessage(string serror)
-        {
-            return "";
-        }
-	}
 }

@@ -43,7 +43,7 @@ namespace ErrorRepo
             sReturn += e15(serror);
             sReturn += e16(serror);
             sReturn += e17(serror);
-            sReturn += e18(serror);
+            sReturn += GetFriendlyMessage(serror);
             sReturn += e19(serror);
             sReturn += e20(serror);
             sReturn += e21(serror);
@@ -51,7 +51,7 @@ namespace ErrorRepo
             sReturn += e23(serror);
             sReturn += e24(serror);
             sReturn += e25(serror);
-            sReturn += e26(serror);
+            sReturn += getErrorRepoValue26(serror);
             sReturn += e27(serror);
             sReturn += e28(serror);
             sReturn += e29(serror);
