@@ -413,14 +413,14 @@ namespace PDFXMLImport
             {
                 soapEnvelopeXml.LoadXml("<?xml version=\"1.0\" encoding=\"UTF-8\"?><soapDIN:Envelope xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" xmlns:SOAP-ENC=\"http://www.w3.org/2003/05/soap-encoding/\" xmlns:soapDIN=\"http://schemas.xmlsoap.org/soap/envelope/\"><soapDIN:Body><tns:getNCAPrefillDetails xmlns:tns=\"http://ncaprifill.org/wsdl\"><NCAPrefillProcessorDTO><callID>DIN</callID><din>" + SecurityElement.Escape(din) + "</din><formID>ZI29</formID><sid>NCA</sid></NCAPrefillProcessorDTO></tns:getNCAPrefillDetails></soapDIN:Body></soapDIN:Envelope>");
 
+                req.Headers.Add("ContentType", "text/xml; charset=utf-8");
+                req.Headers.Add("SOAPAction", "");
+                req.Headers.Add("Cache-Control", "no-cache");
+
+                req.UserAgent = "Mozilla/3.0 (compatible; Spider 1.0; Windows)";
+                req.Accept = "*/*";
                 using (Stream stream = req.GetRequestStream())
                 {
-                    req.Headers.Add("ContentType", "text/xml; charset=utf-8");
-                    req.Headers.Add("SOAPAction", "");
-                    req.Headers.Add("Cache-Control", "no-cache");
-
-                    req.UserAgent = "Mozilla/3.0 (compatible; Spider 1.0; Windows)";
-                    req.Accept = "*/*";
                     soapEnvelopeXml.Save(stream);
                 }
 
@@ -452,14 +452,14 @@ namespace PDFXMLImport
                 ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
                 soapEnvelopeXml.LoadXml(sMain);
 
+                req.Headers.Add("ContentType", "text/xml; charset=utf-8");
+                req.Headers.Add("SOAPAction", "");
+                req.Headers.Add("Cache-Control", "no-cache");
+
+                req.UserAgent = "Mozilla/3.0 (compatible; Spider 1.0; Windows)";
+                req.Accept = "*/*";
                 using (Stream stream = req.GetRequestStream())
                 {
-                    req.Headers.Add("ContentType", "text/xml; charset=utf-8");
-                    req.Headers.Add("SOAPAction", "");
-                    req.Headers.Add("Cache-Control", "no-cache");
-
-                    req.UserAgent = "Mozilla/3.0 (compatible; Spider 1.0; Windows)";
-                    req.Accept = "*/*";
                     soapEnvelopeXml.Save(stream);
                 }
 

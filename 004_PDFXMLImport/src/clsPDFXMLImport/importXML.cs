@@ -30,7 +30,8 @@ namespace clsPDFXMLImport
             // Opens in append mode (last argument true), so the original bytes and any existing
             // signatures stay intact and changes are added as an incremental update; the
             // template's PDF version is kept.
-            PdfStamper signedPDF = new PdfStamper(originalPDF, new FileStream(sPDFName, FileMode.Create, FileAccess.Write), originalPDF.PdfVersion, true);
+            FileStream outputPDF = new FileStream(sPDFName, FileMode.Create, FileAccess.Write);
+            PdfStamper signedPDF = new PdfStamper(originalPDF, outputPDF, originalPDF.PdfVersion, true);
             AcroFields fieldsInsert = signedPDF.AcroFields;
 
             XfaForm xml = fieldsInsert.Xfa;
@@ -38,8 +39,9 @@ namespace clsPDFXMLImport
             // Fills the XFA data from the XML file path; an AcroForm-only template has no XFA to
             // fill.
             xml.FillXfaForm(sXMLName);
-            // Close writes the stamped output and closes the file stream.
+            // Close writes the stamped output; the package leaves the file stream open, so it is closed here.
             signedPDF.Close();
+            outputPDF.Close();
 
             
 
