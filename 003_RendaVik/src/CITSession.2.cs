@@ -1,11 +1,7 @@
 using ErrorRepo;
 using HtmlAgilityPack;
-using RendaVik.C10BSchema;
-using RendaVik.C29BSchema;
 using RendaVik.C3CA3CDSchema;
 using RendaVik.C3CB3CDSchema;
-using RendaVik.ITR.ITR1;
-using RendaVik.ITR.ITR2;
 using System.ComponentModel.DataAnnotations;
 using System.Dynamic;
 using System.Net;

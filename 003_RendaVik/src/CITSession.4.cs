@@ -1,4 +1,3 @@
-using RendaVik.DTOs;
 using System.Runtime.InteropServices;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -8,7 +7,6 @@ using System.Web;
 using System.Windows;
 using System.Windows.Forms;
 using System.Runtime.InteropServices.ComTypes;
-using RendaVik.DTOs.PostData;
 
 
 namespace RendaVik

@@ -5,8 +5,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Windows.Forms;
 using System.Threading.Tasks;
-using RendaVik.Model.Form3CA;
-using ErrorRepo._shared;
 using System.Web.Script.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Runtime.InteropServices;

@@ -1,16 +1,8 @@
 using AutoMapper;
 using HtmlAgilityPack;
-using RendaVik.IT21WebService;
-using ITService;
-using ITService.NetITService;
-using Microsoft.WindowsAPICodePack.Dialogs;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
-using Ninject;
-using ServiceModel.Base;
-using ServiceModel.DTO;
-using ServiceModel.ServiceModel.Entity;
 using System;
 using System.Collections.Concurrent;
 using System.Net.Http;
@@ -19,12 +11,6 @@ using System.Net.NetworkInformation;
 using System.Runtime.InteropServices;
 using System.Threading.Tasks;
 using System.Web;
-using System.Web.Http;
-using static RendaVik.CRestApi;
-using static RendaVik.CStaticData;
-using static RendaVik.CWebService;
-using static ServiceModel.ServiceModel.Entity.CRAToken;
-using static ServiceModel.ServiceModel.Entity.CTaskList;
 
 namespace RendaVik
 {

@@ -13,8 +13,6 @@ using Newtonsoft.Json;
 using AutoMapper;
 using EntryDictionary = System.Collections.Generic.Dictionary<string, string>;
 using HtmlAgilityPack;
-using ITNet; // for redirect
-using emap; // for macGet
 #endregion
 
 namespace RendaVik {

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using System.Web.Configuration;
 using ErrorRepo;
 using Newtonsoft.Json.Linq;
-using Models;
 using Newtonsoft.Json;
 
 namespace RendaVik

@@ -4,9 +4,6 @@ using System.Runtime.InteropServices;
 using System.Web.Configuration;
 using ErrorRepo;
 using Newtonsoft.Json.Linq;
-using Models;
-using Models.CostInflationIndex;
-using Models.ClassLibrary;
 
 namespace RendaVik
 {

@@ -9,7 +9,6 @@ namespace RendaVik {
     using System.Runtime.InteropServices;
     using Microsoft.Win32;
     using System.Security.Cryptography;
-    using Common;
     using AutoMapper;
 
     public partial class CDSC {

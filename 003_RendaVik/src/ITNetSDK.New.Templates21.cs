@@ -1,10 +1,6 @@
 namespace RendaVik {
     using AutoMapper;
     using ErrorRepo;
-    using ITNetSDK.ITR21.Contracts;
-    using ITNetSDK.ITR21.Contracts.ITR1;
-    using ITNetSDK.ITR21.Contracts.ITR2;
-    using ITNetSDK.ITR21.Contracts.ITR4;
     using Microsoft.CSharp.RuntimeBinder;
     using Microsoft.Win32;
     using Newtonsoft.Json;

@@ -2,8 +2,6 @@ using System.Runtime.InteropServices;
 using System.Web.Configuration;
 using ErrorRepo;
 using Newtonsoft.Json.Linq;
-using Models;
-using Models.ClassLibrary;
 using Newtonsoft.Json;
 
 namespace RendaVik

@@ -3,12 +3,6 @@ using System.ComponentModel.DataAnnotations;
 
 namespace RendaVik.C3CA3CDSchema
 {
-    public enum Form3cdChapVIaChapIIISection
-    {
-        _80GGA,
-        _80GGC,
-    }
-
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
     public class Form3cdChapVIaChapIII
     {

@@ -1,7 +1,7 @@
-using System = global::System;
-
 namespace RendaVik.C3CA3CDSchema
 {
+    using System = global::System;
+
     [System.CodeDom.Compiler.GeneratedCode("NJsonSchema", "10.5.2.0 (Newtonsoft.Json v13.0.0.0)")]
     public enum Form3cdChapVIaChapIIISection
     {

@@ -1,7 +1,6 @@
 namespace RendaVik.C3CDSchema
 {
     using System.ComponentModel.DataAnnotations;
-    using RendaVik.JsonModelBase;
     using System.Xml.Serialization;
     using System.Runtime.Remoting.Metadata.W3cXsd2001;
     using System.Runtime.Serialization;

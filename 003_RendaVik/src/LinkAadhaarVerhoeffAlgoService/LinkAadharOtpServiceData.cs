@@ -1,16 +1,12 @@
 using System;
-using RendaVik.CommonService;
 using System.Net.Http;
 using System.Web.Script.Serialization;
 using System.Dynamic;
 using System.Web;
 using AutoMapper;
 using Newtonsoft.Json;
-using AdoNetRepo;
 using Newtonsoft.Json.Converters;
-using RendaVik.Model.ModelClass;
 using HtmlAgilityPack;
-using UIDAIOTPReceive;
 
 namespace RendaVik.LinkAadhaarVerhoeffAlgoService
 {
