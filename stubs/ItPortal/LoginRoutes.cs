@@ -62,8 +62,8 @@ namespace ItPortal
                 role = u.entityType == "CA" ? "CA" : "TP",
                 name = u.name,
                 contactPan = u.contactPan ?? u.userId,
-                priMobileNum = u.mobile,
-                priEmailId = u.email,
+                contactMobile = u.mobile,
+                contactEmail = u.email,
                 dob = u.dob,
                 messages = new object[0],
             });
