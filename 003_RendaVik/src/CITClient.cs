@@ -189,6 +189,7 @@ namespace RendaVik
 				}
 			}
 			catch (TaskCanceledException tasc) { throw new InvalidLoginException("ConnectionTimedOut"); }
+			catch (InvalidLoginException) { throw; }
 			catch (Exception e) { }
 			if (_ld != null)
 			{

@@ -117,6 +117,8 @@ namespace RendaVik
                 UseCookies = true,
                 CookieContainer = this.CookieContainer,
             };
+            // The portal's base address: the ITPORTAL_BASE_ADDRESS setting, else the portal itself.
+            this._client = new CITClient(new PortalAddressHandler(this._handler, System.Environment.GetEnvironmentVariable("ITPORTAL_BASE_ADDRESS")));
 
         }
 

@@ -90,6 +90,7 @@ namespace ItPortal
         public string verifiedDt { get; set; }
         public string processedDt { get; set; }
         /// <summary>The files the portal offers for download: ACK, PDF, XML, JSON.</summary>
+        [JsonProperty(ObjectCreationHandling = ObjectCreationHandling.Replace)]
         public List<string> files { get; set; } = new List<string> { "ACK", "PDF", "JSON" };
         /// <summary>The return as filed; grossTotalIncome, deductions, taxPayable and taxPaid drive the status figures.</summary>
         public JObject formData { get; set; } = new JObject();

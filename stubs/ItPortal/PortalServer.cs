@@ -37,7 +37,7 @@ namespace ItPortal
         public int RouteCount => _routes.Count;
         /// <summary>Print each request to the console (the exe sets it).</summary>
         public bool Log { get; set; }
-        /// <summary>Called after each answer; a test can use it to act between two requests of a flow.</summary>
+        /// <summary>Called once a request is handled, before its answer goes out; a test can use it to act between two requests of a flow.</summary>
         public Action<PortalRequest> AfterRequest { get; set; }
 
         /// <summary>Listens on 127.0.0.1:port; port 0 takes a free one (see Port).</summary>
@@ -113,6 +113,7 @@ namespace ItPortal
             PortalResponse res;
             try { res = Dispatch(req); }
             catch (Exception e) { res = PortalResponse.Text((e.InnerException ?? e).Message, "text/plain", 500); }
+            AfterRequest?.Invoke(req);
             if (Log) Console.WriteLine(req.Method + " " + req.Path + " -> " + res.Status + (req.User != null ? " (" + req.User.userId + ")" : ""));
             try
             {
@@ -128,7 +129,6 @@ namespace ItPortal
                 r.Close();
             }
             catch (Exception) { }
-            AfterRequest?.Invoke(req);
         }
 
         PortalResponse Dispatch(PortalRequest req)
