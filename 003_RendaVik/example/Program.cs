@@ -15,6 +15,8 @@ namespace RendaVikExample
             {
                 Console.WriteLine("usage: RendaVikExample.exe <command> [arguments]");
                 Console.WriteLine("  form10b <json file>   Form 10B init data (as the portal sends it) to the online Form 10B");
+                Console.WriteLine("  filingdata <uid> <pwd> [year]              log in to the portal and print the filing status");
+                Console.WriteLine("  filingfiles <uid> <pwd> <rootdir> [year]   the same, saving each return's files under rootdir");
                 return 1;
             }
             switch (args[0])
@@ -26,6 +28,17 @@ namespace RendaVikExample
                     Console.WriteLine(form == null ? "no Form 10B data" : JsonConvert.SerializeObject(form, Formatting.Indented,
                         new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DefaultValueHandling = DefaultValueHandling.Ignore }));
                     return form == null ? 1 : 0;
+                }
+                case "filingdata":
+                case "filingfiles":
+                {
+                    // The filing status as JSON ("[...]"), or the error text.
+                    var session = new CITSession();
+                    string text = args[0] == "filingdata"
+                        ? session.GetFilingData(args[1], args[2], args.Length > 3 ? args[3] : "")
+                        : session.GetFilingDataWithFiles(args[1], args[2], args[3], args.Length > 4 ? args[4] : "");
+                    Console.WriteLine(text);
+                    return session.oLoginResponse == null ? 1 : 0;
                 }
                 default:
                     Console.WriteLine("unknown command: " + args[0]);

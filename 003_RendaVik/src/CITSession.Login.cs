@@ -17,9 +17,10 @@ namespace RendaVik
         /// date). With sFileRootPath, each return's files are saved under sFileRootPath\userId\year\ and their paths
         /// set in the FilingStatus *DownloadPath properties.
         /// Returns, as GetFilingData and GetFilingDataWithFiles show it:
-        /// - on success the filing status as JSON, a FilingStatus[] array ("[]" when the year has no return);
+        /// - on success the filing status as JSON, a FilingStatus[] array ("[]" when the year has no return), null
+        ///   members left out;
         /// - on failure the error text: the portal's message for a refused login ("Invalid Password, Please retry."),
-        ///   "Session Expired or Invalid Session", "ConnectionTimedOut" or the failure's message.
+        ///   "Session Expired or Invalid Session", "ConnectionTimedOut", "No answer from the portal" or the failure's message.
         /// The flows that log in first tell the two apart by oLoginResponse, which is null after a failure.
         /// </summary>
         public async Task<string> DoLoginAsync(string sUserID, string sPassword, string sFileRootPath = "", string year = null)
@@ -34,6 +35,8 @@ namespace RendaVik
             {
                 await client.PostAsync("https://eportal.incometax.gov.in/iec/loginapi/login", JsonBody(new LoginBean { entity = sUserID, serviceName = "wLoginService" }));
                 var res = await client.PostAsync("https://eportal.incometax.gov.in/iec/loginapi/login", JsonBody(new { entity = sUserID, pass = sPassword, serviceName = "loginService" }));
+                // The client gives null when the portal cannot be reached.
+                if (res == null) return "No answer from the portal";
                 sSessionID = CookieContainer.GetCookieHeader(res.RequestMessage.RequestUri);
                 res = await client.PostAsync("https://eportal.incometax.gov.in/iec/servicesapi/auth/saveEntity", JsonBody(new { serviceName = "userProfileService" }));
                 var profile = JsonConvert.DeserializeObject<LoginResponseBean>(await res.Content.ReadAsStringAsync());
@@ -53,7 +56,7 @@ namespace RendaVik
                     }
                 }
                 oLoginResponse = profile;
-                return JsonConvert.SerializeObject(filingstatusArr);
+                return JsonConvert.SerializeObject(filingstatusArr, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore });
             }
             catch (InvalidLoginException e)
             {
