@@ -13,12 +13,12 @@ namespace RendaVik
         private CTokenResponseStep2 _cTokenResponseStep2 = null;
         private CTokenResponseStep3 _cTokenResponseStep3 = null;
         private CTokenResponseStep4 _cTokenResponseStep4 = null;
-        private CTokenResponseStep5 _cTokenResponseStep5 = null;
-        private CTokenResponseStep6 _cTokenResponseStep6 = null;
+        internal CITR6dscExpiryResponse _cTokenResponseStep5 = null;
+        private CTokenResponseStep9 _cTokenResponseStep6 = null;
         private CTokenResponseStep7 _cTokenResponseStep7 = null;
         private CTokenResponseStep8 _cTokenResponseStep8 = null;
         private CTokenSubmitStep7 _cTokenSubmitStep7 = null;
-        private CITR6WithDSCFinalResponse _CITR6WithDSCFinalResponse = null;
+        internal CITR6WithDSCFinalResponse _CITR6WithDSCFinalResponse = null;
 
         /// <summary>
         /// The client of the session this signer works for.

@@ -3,35 +3,50 @@ using System.Runtime.InteropServices;
 namespace RendaVik
 {
     /// <summary>
-    /// Replies of the DSC token steps 1 to 7; the signing steps only check that each one arrived.
+    /// Replies of the DSC signing utility to the token steps (see CDSC.Step1.cs): 1 the utility, 2 its tokens,
+    /// 3 the token's certificates, 4 one certificate (Base64), 7 a signing session opened with CTokenSubmitStep7.
+    /// Steps 5 and 6 are the portal's CITR6dscExpiryResponse and CTokenResponseStep9. errorMessage is empty when the
+    /// step worked.
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class CTokenResponseStep1 { }
+    public class CTokenResponseStep1
+    {
+        public string errorMessage { get; set; }
+        public object responseData { get; set; }
+    }
 
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class CTokenResponseStep2 { }
+    public class CTokenResponseStep2
+    {
+        public string errorMessage { get; set; }
+        public string[] responseData { get; set; }
+    }
 
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class CTokenResponseStep3 { }
+    public class CTokenResponseStep3
+    {
+        public string errorMessage { get; set; }
+        public CTokenSubmitStep7[] responseData { get; set; }
+    }
 
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class CTokenResponseStep4 { }
+    public class CTokenResponseStep4
+    {
+        public string errorMessage { get; set; }
+        public string responseData { get; set; }
+    }
 
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class CTokenResponseStep5 { }
-
-    [ComVisible(true)]
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class CTokenResponseStep6 { }
-
-    [ComVisible(true)]
-    [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class CTokenResponseStep7 { }
+    public class CTokenResponseStep7
+    {
+        public string errorMessage { get; set; }
+        public string responseData { get; set; }
+    }
 
     /// <summary>
     /// Reply of the token's signing step: the signature, or the token's error message.
