@@ -2,7 +2,9 @@
 // caller would, runs one job and prints its result.
 using System;
 using System.IO;
+using System.Linq;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 using RendaVik;
 
 namespace RendaVikExample
@@ -17,6 +19,8 @@ namespace RendaVikExample
                 Console.WriteLine("  form10b <json file>   Form 10B init data (as the portal sends it) to the online Form 10B");
                 Console.WriteLine("  filingdata <uid> <pwd> [year]              log in to the portal and print the filing status");
                 Console.WriteLine("  filingfiles <uid> <pwd> <rootdir> [year]   the same, saving each return's files under rootdir");
+                Console.WriteLine("  itrdsc <uid> <pwd> <ay> <itr json> [ITR-6|ITR-5]   file the return signed with the DSC; prints the ack");
+                Console.WriteLine("  cdsc <uid> <pwd> <ay> <arn> <itr json> [ITR-6|ITR-5]   sign and file a return submitted earlier (ARN) with CDSC");
                 return 1;
             }
             switch (args[0])
@@ -39,6 +43,30 @@ namespace RendaVikExample
                         : session.GetFilingDataWithFiles(args[1], args[2], args[3], args.Length > 4 ? args[4] : "");
                     Console.WriteLine(text);
                     return session.oLoginResponse == null ? 1 : 0;
+                }
+                case "itrdsc":
+                {
+                    // The acknowledgement number, or the error text; then the submit's ARN and the portal's check of the DSC.
+                    var session = new CITSession();
+                    string itrType = args.Length > 5 ? args[5] : "ITR-6";
+                    string ack = session.PostITRReturnWithDSC(args[1], args[2], args[3], itrType, File.ReadAllText(args[4]), "O", "11", "P", "", itrType.Substring(4));
+                    Console.WriteLine(ack);
+                    Console.WriteLine("ARN " + session.iTRReturnSubmitResultX?.arnNumber + ", DSC " + session.oCITR6dscExpiryResponse?.commonName + " valid to " + session.oCITR6dscExpiryResponse?.expiryDate);
+                    return ack.All(char.IsDigit) ? 0 : 1;
+                }
+                case "cdsc":
+                {
+                    // CDSC's steps for a caller holding a session: without one they answer "Invalid Session".
+                    Console.WriteLine("without a session: " + new CDSC().SignITR6Step1("", "", args[1]));
+                    var session = new CITSession();
+                    session.GetFilingData(args[1], args[2], args[3]);
+                    session.iTRReturnSubmitResultX = new ITRReturnSubmitResult { arnNumber = args[4] };
+                    session.oITRReturnSubmitRequestDataFinalSubmit = new ITRReturnSubmitRequestDataFinalSubmit { formData = new ITRReturnSubmitRequestData { formData = JObject.Parse(File.ReadAllText(args[5])) } };
+                    var dsc = new CDSC(session);
+                    Console.WriteLine("step 1: " + dsc.SignITR6Step1("", "", args[1]));
+                    string filed = args.Length > 6 && args[6] == "ITR-5" ? dsc.SignITR5Step2("", "", args[1]) : dsc.SignITR6Step2("", "", args[1]);
+                    Console.WriteLine("step 2: " + filed);
+                    return filed == "True" ? 0 : 1;
                 }
                 default:
                     Console.WriteLine("unknown command: " + args[0]);

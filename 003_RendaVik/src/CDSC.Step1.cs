@@ -21,12 +21,12 @@ namespace RendaVik
 
         /// <summary>
         /// A signer for a logged-in session: it posts through the session's client with its cookie, and signs
-        /// the return the session submitted (iTRReturnSubmitResultX). Without a login its steps answer "Invalid Session".
+        /// the return the session submitted (iTRReturnSubmitResultX). Before the session logs in its steps answer "Invalid Session".
         /// </summary>
         public CDSC(CITSession session)
         {
             cITSession = session;
-            _client = session.client;
+            _client = session.oLoginResponse != null ? session.client : null;
             sSessionID = session.sSessionID;
             _loginResponseBean = session.oLoginResponse;
         }
