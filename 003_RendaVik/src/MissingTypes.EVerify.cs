@@ -3,11 +3,16 @@ using System.Runtime.InteropServices;
 namespace RendaVik
 {
     /// <summary>
-    /// Replies and request of the e-verification by Aadhaar OTP; no code reads their members yet.
+    /// Replies and request of the e-verification by Aadhaar OTP (CITSession.EVerify.cs): the returns
+    /// pending verification, and the messages that the e-verification replies share.
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class CEVerifyReturnPostLoginServiceResponse { }
+    public class CEVerifyReturnPostLoginServiceResponse
+    {
+        public EverifyReturnPostLoginRevisedValidationMessage[] messages { get; set; }
+        public CEVerifyReturnPostLoginServiceResponseActiveList[] activeList { get; set; }
+    }
 
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
@@ -15,7 +20,11 @@ namespace RendaVik
 
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
-    public class EverifyReturnPostLoginRevisedValidationMessage { }
+    public class EverifyReturnPostLoginRevisedValidationMessage
+    {
+        public string type { get; set; }
+        public string desc { get; set; }
+    }
 
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
