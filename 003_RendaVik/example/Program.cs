@@ -15,9 +15,11 @@ namespace RendaVikExample
             {
                 Console.WriteLine("usage: RendaVikExample.exe <command> [arguments]");
                 Console.WriteLine("  form10b <json file>   Form 10B init data (as the portal sends it) to the online Form 10B");
-                Console.WriteLine("  ais <user id> <password> <year, as 20222023>      the Annual Information Statement (JSON)");
-                Console.WriteLine("  aisnew <user id> <password> <year, as 20222023>   the same statement as lines");
-                Console.WriteLine("  everify <user id> <password> <assessment year> <ack number>   create the Aadhaar OTP");
+                Console.WriteLine("  filingdata <uid> <pwd> [year]              log in to the portal and print the filing status");
+                Console.WriteLine("  filingfiles <uid> <pwd> <rootdir> [year]   the same, saving each return's files under rootdir");
+                Console.WriteLine("  ais <uid> <pwd> <year>                     the Annual Information Statement of a year (20222023) as JSON");
+                Console.WriteLine("  aisnew <uid> <pwd> <year>                  the same statement as lines");
+                Console.WriteLine("  everify <uid> <pwd> <year> <ack number>    create the Aadhaar OTP to e-verify a return, print its transaction id");
                 return 1;
             }
             switch (args[0])
@@ -30,15 +32,32 @@ namespace RendaVikExample
                         new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore, DefaultValueHandling = DefaultValueHandling.Ignore }));
                     return form == null ? 1 : 0;
                 }
+                case "filingdata":
+                case "filingfiles":
+                {
+                    // The filing status as JSON ("[...]"), or the error text.
+                    var session = new CITSession();
+                    string text = args[0] == "filingdata"
+                        ? session.GetFilingData(args[1], args[2], args.Length > 3 ? args[3] : "")
+                        : session.GetFilingDataWithFiles(args[1], args[2], args[3], args.Length > 4 ? args[4] : "");
+                    Console.WriteLine(text);
+                    return session.oLoginResponse == null ? 1 : 0;
+                }
                 case "ais":
-                    Console.WriteLine(new CITSession().GetAIS(args[1], args[2], args[3]));
-                    return 0;
                 case "aisnew":
-                    Console.WriteLine(string.Join(Environment.NewLine, new CITSession().GetAISNew(args[1], args[2], args[3])));
-                    return 0;
+                {
+                    // The statement, or "ERRR" on any failure.
+                    string[] lines = args[0] == "ais" ? new[] { new CITSession().GetAIS(args[1], args[2], args[3]) } : new CITSession().GetAISNew(args[1], args[2], args[3]);
+                    Console.WriteLine(string.Join(Environment.NewLine, lines));
+                    return lines[0] == "ERRR" ? 1 : 0;
+                }
                 case "everify":
-                    Console.WriteLine(new CITSession().EVerifyReturnCreatingAadharOTP(args[1], args[2], "", "", args[3], args[4]));
-                    return 0;
+                {
+                    // The Aadhaar transaction id, or the error text.
+                    var session = new CITSession();
+                    Console.WriteLine(session.EVerifyReturnCreatingAadharOTP(args[1], args[2], "", "", args[3], args[4]));
+                    return session.oEverifyOtpUsingAadharResponseDataGenerateMobileOTP == null ? 1 : 0;
+                }
                 default:
                     Console.WriteLine("unknown command: " + args[0]);
                     return 1;
