@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -62,7 +60,6 @@ namespace RendaVik
         /// </summary>
         private async Task LoginAsync(string sUserID, string sPassword)
         {
-            oLoginResponse = null;
             string s = await DoLoginAsync(sUserID, sPassword, null, "");
             if (oLoginResponse == null)
             {
@@ -76,7 +73,7 @@ namespace RendaVik
         /// </summary>
         private async Task<T> PostPortalAsync<T>(string url, object body)
         {
-            var res = await client.PostAsync(url, new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json"));
+            var res = await client.PostAsync(url, JsonBody(body));
             var reply = JObject.Parse(await res.Content.ReadAsStringAsync());
             var errors = (reply["messages"] ?? new JArray()).Where(m => ((string)m["type"] ?? "").ToUpper() == "ERROR").Select(m => (string)m["desc"]).ToArray();
             if (errors.Length > 0)
