@@ -21,6 +21,9 @@ namespace RendaVikExample
                 Console.WriteLine("  filingfiles <uid> <pwd> <rootdir> [year]   the same, saving each return's files under rootdir");
                 Console.WriteLine("  itrdsc <uid> <pwd> <ay> <itr json> [ITR-6|ITR-5]   file the return signed with the DSC; prints the ack");
                 Console.WriteLine("  cdsc <uid> <pwd> <ay> <arn> <itr json> [ITR-6|ITR-5]   sign and file a return submitted earlier (ARN) with CDSC");
+                Console.WriteLine("  ais <uid> <pwd> <year>                     the Annual Information Statement of a year (20222023) as JSON");
+                Console.WriteLine("  aisnew <uid> <pwd> <year>                  the same statement as lines");
+                Console.WriteLine("  everify <uid> <pwd> <year> <ack number>    create the Aadhaar OTP to e-verify a return, print its transaction id");
                 return 1;
             }
             switch (args[0])
@@ -67,6 +70,21 @@ namespace RendaVikExample
                     string filed = args.Length > 6 && args[6] == "ITR-5" ? dsc.SignITR5Step2("", "", args[1]) : dsc.SignITR6Step2("", "", args[1]);
                     Console.WriteLine("step 2: " + filed);
                     return filed == "True" ? 0 : 1;
+                }
+                case "ais":
+                case "aisnew":
+                {
+                    // The statement, or "ERRR" on any failure.
+                    string[] lines = args[0] == "ais" ? new[] { new CITSession().GetAIS(args[1], args[2], args[3]) } : new CITSession().GetAISNew(args[1], args[2], args[3]);
+                    Console.WriteLine(string.Join(Environment.NewLine, lines));
+                    return lines[0] == "ERRR" ? 1 : 0;
+                }
+                case "everify":
+                {
+                    // The Aadhaar transaction id, or the error text.
+                    var session = new CITSession();
+                    Console.WriteLine(session.EVerifyReturnCreatingAadharOTP(args[1], args[2], "", "", args[3], args[4]));
+                    return session.oEverifyOtpUsingAadharResponseDataGenerateMobileOTP == null ? 1 : 0;
                 }
                 default:
                     Console.WriteLine("unknown command: " + args[0]);
