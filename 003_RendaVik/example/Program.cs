@@ -21,6 +21,9 @@ namespace RendaVikExample
                 Console.WriteLine("  filingfiles <uid> <pwd> <rootdir> [year]   the same, saving each return's files under rootdir");
                 Console.WriteLine("  itrdsc <uid> <pwd> <ay> <itr json> [ITR-6|ITR-5]   file the return signed with the DSC; prints the ack");
                 Console.WriteLine("  cdsc <uid> <pwd> <ay> <arn> <itr json> [ITR-6|ITR-5]   sign and file a return submitted earlier (ARN) with CDSC");
+                Console.WriteLine("  tax29b <uid> <pwd> <year> <client PAN> <form29b.json>             file Form 29B for the client");
+                Console.WriteLine("  audit3cb <uid> <pwd> <year> <client PAN> <report.json> [bs] [pl]   file the 3CB-3CD report with the DSC");
+                Console.WriteLine("  audit3ca <uid> <pwd> <year> <client PAN> <report.json> [bs] [pl]   file the 3CA-3CD report with the DSC");
                 return 1;
             }
             switch (args[0])
@@ -67,6 +70,19 @@ namespace RendaVikExample
                     string filed = args.Length > 6 && args[6] == "ITR-5" ? dsc.SignITR5Step2("", "", args[1]) : dsc.SignITR6Step2("", "", args[1]);
                     Console.WriteLine("step 2: " + filed);
                     return filed == "True" ? 0 : 1;
+                }
+                case "tax29b":
+                case "audit3cb":
+                case "audit3ca":
+                {
+                    // The acknowledgement number, or the error text.
+                    var session = new CITSession();
+                    string bs = args.Length > 6 ? args[6] : null, pl = args.Length > 7 ? args[7] : null;
+                    string text = args[0] == "tax29b" ? session.PostTax29B(args[1], args[2], args[3], args[4], args[5])
+                        : args[0] == "audit3cb" ? session.PostTax3CBCDWithDSC(args[1], args[2], args[3], args[4], args[5], "O", "0", bs, pl)
+                        : session.PostTax3CACDWithDSC(args[1], args[2], args[3], args[4], args[5], "O", "0", bs, pl);
+                    Console.WriteLine(text);
+                    return !string.IsNullOrEmpty(text) && text.All(char.IsDigit) ? 0 : 1;
                 }
                 default:
                     Console.WriteLine("unknown command: " + args[0]);

@@ -37,7 +37,15 @@ namespace RendaVik
         /// 7 a signing session opens on the token (_cTokenSubmitStep7), 8 the token signs. Each reply is kept for
         /// SignITR6Step2/SignITR5Step2. Returns "True" once signed, else the error of the step that failed.
         /// </summary>
-        public async Task<string> SignITR6Step1Async(string mobNo, string emailId, string sTaxPayerPAN)
+        public Task<string> SignITR6Step1Async(string mobNo, string emailId, string sTaxPayerPAN)
+        {
+            return RunTokenStepsAsync(sTaxPayerPAN, () => PortalStepAsync<CTokenResponseStep9>(new { header = new { formName = "FO-052-RDSCT" }, serviceName = "dscDataToSign", userInfo = sTaxPayerPAN, dscId = cITSession.iTRReturnSubmitResultX?.arnNumber }));
+        }
+
+        /// <summary>
+        /// The token steps of SignITR6Step1Async; step 6, which gives the data to sign, is the caller's.
+        /// </summary>
+        private async Task<string> RunTokenStepsAsync(string sTaxPayerPAN, Func<Task<CTokenResponseStep9>> dataToSign)
         {
             _cTokenResponseStep1 = null; _cTokenResponseStep2 = null; _cTokenResponseStep3 = null; _cTokenResponseStep4 = null;
             _cTokenResponseStep5 = null; _cTokenResponseStep6 = null; _cTokenResponseStep7 = null; _cTokenResponseStep8 = null;
@@ -54,7 +62,7 @@ namespace RendaVik
                     CTokenSubmitStep7 certificate = _cTokenResponseStep3.responseData?.FirstOrDefault() ?? throw new InvalidOperationException("Token " + tokenName + " holds no certificate");
                     _cTokenResponseStep4 = await TokenStepAsync<CTokenResponseStep4>(token, "certificate", new { tokenName, certificate.certificateId });
                     _cTokenResponseStep5 = await PortalStepAsync<CITR6dscExpiryResponse>(new { header = new { formName = "FO-052-RDSCT" }, serviceName = "dscExpiryCheck", certificate = _cTokenResponseStep4.responseData, userInfo = sTaxPayerPAN });
-                    _cTokenResponseStep6 = await PortalStepAsync<CTokenResponseStep9>(new { header = new { formName = "FO-052-RDSCT" }, serviceName = "dscDataToSign", userInfo = sTaxPayerPAN, dscId = cITSession.iTRReturnSubmitResultX?.arnNumber });
+                    _cTokenResponseStep6 = await dataToSign();
                     _cTokenSubmitStep7 = new CTokenSubmitStep7 { tokenName = tokenName, certificateId = certificate.certificateId, commonName = certificate.commonName, certClass = certificate.certClass, userInfo = sTaxPayerPAN, serviceName = "signData" };
                     _cTokenResponseStep7 = await TokenStepAsync<CTokenResponseStep7>(token, "sign/init", _cTokenSubmitStep7);
                     _cTokenResponseStep8 = await TokenStepAsync<CTokenResponseStep8>(token, "sign", new { signId = _cTokenResponseStep7.responseData, dataToSign = _cTokenResponseStep6.dataToSign }, true);

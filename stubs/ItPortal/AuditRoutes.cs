@@ -6,6 +6,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -60,8 +63,8 @@ namespace ItPortal
         public List<AuditDocumentType> DocumentTypes { get; set; }
         /// <summary>docId to the transaction it was uploaded for.</summary>
         public Dictionary<string, string> Uploads { get; } = new Dictionary<string, string>();
-        /// <summary>sn of a submitted report to what waits for its signature.</summary>
-        public Dictionary<string, FiledForm> AwaitingSignature { get; } = new Dictionary<string, FiledForm>();
+        /// <summary>sn of a submitted report to the report and the form data, as submitted, that its signature must be over.</summary>
+        public Dictionary<string, (FiledForm Form, string Submitted)> AwaitingSignature { get; } = new Dictionary<string, (FiledForm, string)>();
         public List<FiledForm> Filed { get; } = new List<FiledForm>();
     }
 
@@ -227,8 +230,48 @@ namespace ItPortal
                     return PortalResponse.Json(new { messages = new[] { PortalResponse.Message("EF00000", "INFO", "Form 29B submitted") }, errors = None, data = FormEntity(req, r, "SUBMIT", formData, form.ackId, "Submitted") });
                 }
                 string sn = Guid.NewGuid().ToString("N");
-                st.AwaitingSignature[sn] = form;
+                st.AwaitingSignature[sn] = (form, formData);
                 return PortalResponse.Json(new { messages = None, errors = None, data = FormEntity(req, r, "SIGN", formData, null, "Pending for DSC signature", sn) });
+            }
+        }
+
+        /// <summary>
+        /// The DSC signature of a submitted report: {sn, responseData (the token's CMS signature), certificateId}. It must verify
+        /// with its certificate, be over the form data submitted and be made with the certificate named; the report is then filed.
+        /// </summary>
+        [Route("POST", FormPath, Service = "formSignService")]
+        static PortalResponse Sign(PortalRequest req)
+        {
+            var st = State(req.Data);
+            lock (st)
+            {
+                string sn = req.Value("sn") ?? "";
+                if (!st.AwaitingSignature.TryGetValue(sn, out var waiting) || waiting.Form.filedBy != req.User.userId)
+                    return Refused("No submitted report " + sn + " waits for your signature.");
+                var r = st.Requests.First(x => x.transactionNo == waiting.Form.transactionNo);
+                if (r.Filed) return Refused("Request " + r.transactionNo + " has been filed already.");
+                var cms = new SignedCms();
+                try
+                {
+                    cms.Decode(Convert.FromBase64String(req.Value("responseData") ?? ""));
+                    cms.CheckSignature(true);
+                }
+                catch (Exception e) when (e is FormatException || e is CryptographicException)
+                {
+                    return Refused("The signature is missing or invalid: " + e.Message);
+                }
+                X509Certificate2 cert = cms.SignerInfos[0].Certificate;
+                if (Encoding.UTF8.GetString(cms.ContentInfo.Content) != waiting.Submitted) return Refused("The signature is not over the report submitted.");
+                if (cert.SerialNumber.TrimStart('0') != (req.Value("certificateId") ?? "").TrimStart('0').ToUpperInvariant())
+                    return Refused("The signature is not made with certificate " + req.Value("certificateId") + ".");
+                if (cert.NotAfter < DateTime.Now) return Refused("The DSC has expired.");
+                st.AwaitingSignature.Remove(sn);
+                waiting.Form.signedBy = cert.Subject;
+                File(st, r, waiting.Form);
+                var reply = JObject.FromObject(FormEntity(req, r, "SIGN", null, waiting.Form.ackId, "Submitted", sn));
+                reply["messages"] = JArray.FromObject(new[] { PortalResponse.Message("EF00000", "INFO", "Form " + r.formName + " signed and filed") });
+                reply["errors"] = new JArray();
+                return PortalResponse.Json(reply);
             }
         }
 
