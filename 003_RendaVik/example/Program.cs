@@ -24,6 +24,9 @@ namespace RendaVikExample
                 Console.WriteLine("  ais <uid> <pwd> <year>                     the Annual Information Statement of a year (20222023) as JSON");
                 Console.WriteLine("  aisnew <uid> <pwd> <year>                  the same statement as lines");
                 Console.WriteLine("  everify <uid> <pwd> <year> <ack number>    create the Aadhaar OTP to e-verify a return, print its transaction id");
+                Console.WriteLine("  tax29b <uid> <pwd> <year> <client PAN> <form29b.json>             file Form 29B for the client");
+                Console.WriteLine("  audit3cb <uid> <pwd> <year> <client PAN> <report.json> [bs] [pl]   file the 3CB-3CD report with the DSC");
+                Console.WriteLine("  audit3ca <uid> <pwd> <year> <client PAN> <report.json> [bs] [pl]   file the 3CA-3CD report with the DSC");
                 return 1;
             }
             switch (args[0])
@@ -85,6 +88,19 @@ namespace RendaVikExample
                     var session = new CITSession();
                     Console.WriteLine(session.EVerifyReturnCreatingAadharOTP(args[1], args[2], "", "", args[3], args[4]));
                     return session.oEverifyOtpUsingAadharResponseDataGenerateMobileOTP == null ? 1 : 0;
+                }
+                case "tax29b":
+                case "audit3cb":
+                case "audit3ca":
+                {
+                    // The acknowledgement number, or the error text.
+                    var session = new CITSession();
+                    string bs = args.Length > 6 ? args[6] : null, pl = args.Length > 7 ? args[7] : null;
+                    string text = args[0] == "tax29b" ? session.PostTax29B(args[1], args[2], args[3], args[4], args[5])
+                        : args[0] == "audit3cb" ? session.PostTax3CBCDWithDSC(args[1], args[2], args[3], args[4], args[5], "O", "0", bs, pl)
+                        : session.PostTax3CACDWithDSC(args[1], args[2], args[3], args[4], args[5], "O", "0", bs, pl);
+                    Console.WriteLine(text);
+                    return !string.IsNullOrEmpty(text) && text.All(char.IsDigit) ? 0 : 1;
                 }
                 default:
                     Console.WriteLine("unknown command: " + args[0]);
