@@ -1,9 +1,4 @@
-using System.Linq;
-using System.Net.Http;
-using System.Text;
 using System.Threading.Tasks;
-using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace RendaVik
 {
@@ -12,7 +7,8 @@ namespace RendaVik
         /// <summary>
         /// Signs a submitted tax audit report on the DSC token (the token steps, with the report's form data as the data
         /// to sign) and sends the signature to the portal, which files the report. Returns the acknowledgement number
-        /// (SignTaxAuditorReportF3CACDResponseData.ackId), or the error text of the step that failed.
+        /// (SignTaxAuditorReportF3CACDResponseData.ackId), or the error text of the token step that failed; a refusal
+        /// by the portal throws InvalidOperationException with its text.
         /// </summary>
         internal async Task<string> SignTaxAuditReportAsync(AuditReportDSCStep2ResponseData report)
         {
@@ -22,7 +18,7 @@ namespace RendaVik
             {
                 return signed;
             }
-            var res = await _client.PostAsync("https://eportal.incometax.gov.in/iec/formfilingapi/auth/saveEntity", new StringContent(JsonConvert.SerializeObject(new
+            var reply = await cITSession.PostPortalAsync<SignTaxAuditorReportF3CACDResponseData>("https://eportal.incometax.gov.in/iec/formfilingapi/auth/saveEntity", new
             {
                 serviceName = "formSignService",
                 report.sn,
@@ -32,10 +28,8 @@ namespace RendaVik
                 _cTokenSubmitStep7.commonName,
                 _cTokenSubmitStep7.certClass,
                 userInfo = pan,
-            }), Encoding.UTF8, "application/json"));
-            JObject reply = JObject.Parse(await res.Content.ReadAsStringAsync());
-            JToken error = reply["messages"]?.FirstOrDefault(m => (string)m["type"] == "ERROR");
-            return error != null ? (string)error["desc"] : reply.ToObject<SignTaxAuditorReportF3CACDResponseData>().ackId;
+            });
+            return reply.ackId;
         }
     }
 }

@@ -96,24 +96,14 @@ namespace RendaVik
         }
 
         /// <summary>
-        /// One request to the portal's DSC service with the session's cookie; a reply carrying an ERROR message stops the steps.
+        /// One request to the portal's DSC service with the session's cookie; no reply, or one carrying an ERROR
+        /// message, stops the steps.
         /// </summary>
-        private async Task<T> PortalStepAsync<T>(object body)
+        private Task<T> PortalStepAsync<T>(object body)
         {
             _client.DefaultRequestHeaders.Clear();
             _client.DefaultRequestHeaders.TryAddWithoutValidation("Cookie", sSessionID);
-            HttpResponseMessage res = await _client.PostAsync("https://eportal.incometax.gov.in/iec/dscservices/auth/saveEntity", new StringContent(JsonConvert.SerializeObject(body), Encoding.UTF8, "application/json"));
-            if (res == null)
-            {
-                throw new InvalidOperationException("The portal does not answer");
-            }
-            JObject reply = JObject.Parse(await res.Content.ReadAsStringAsync());
-            JToken error = reply["messages"]?.FirstOrDefault(m => (string)m["type"] == "ERROR");
-            if (error != null)
-            {
-                throw new InvalidOperationException((string)error["desc"]);
-            }
-            return reply.ToObject<T>();
+            return cITSession.PostPortalAsync<T>("https://eportal.incometax.gov.in/iec/dscservices/auth/saveEntity", body);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 
 namespace RendaVik
 {
@@ -65,22 +64,6 @@ namespace RendaVik
             {
                 throw new InvalidLoginException(s);
             }
-        }
-
-        /// <summary>
-        /// Posts the body as JSON with the session's client and reads the reply as T; a reply whose
-        /// messages hold an error throws InvalidOperationException with their text.
-        /// </summary>
-        private async Task<T> PostPortalAsync<T>(string url, object body)
-        {
-            var res = await client.PostAsync(url, JsonBody(body));
-            var reply = JObject.Parse(await res.Content.ReadAsStringAsync());
-            var errors = (reply["messages"] ?? new JArray()).Where(m => ((string)m["type"] ?? "").ToUpper() == "ERROR").Select(m => (string)m["desc"]).ToArray();
-            if (errors.Length > 0)
-            {
-                throw new InvalidOperationException(string.Join("\r\n", errors));
-            }
-            return reply.ToObject<T>();
         }
     }
 }

@@ -34,14 +34,12 @@ namespace RendaVik
                 if (!string.IsNullOrEmpty(sUploadBSFilePath))
                 {
                     oFileUploadBSResponse = await UploadAuditDocumentAsync(request.transactionNo, "BS", sUploadBSFilePath);
-                    if (PortalError(oFileUploadBSResponse.messages) != null) return PortalError(oFileUploadBSResponse.messages);
                 }
                 if (!string.IsNullOrEmpty(sUploadPLFilePath))
                 {
                     oFileUploadPnLResponse = await UploadAuditDocumentAsync(request.transactionNo, "PL", sUploadPLFilePath);
-                    if (PortalError(oFileUploadPnLResponse.messages) != null) return PortalError(oFileUploadPnLResponse.messages);
                 }
-                oAuditReportDSCStep2Response = await PostJsonAsync<AuditReportDSCStep2Response>(FormFilingUrl, new
+                oAuditReportDSCStep2Response = await PostPortalAsync<AuditReportDSCStep2Response>(FormFilingUrl, new
                 {
                     serviceName = "formSubmitService",
                     workList = request.transactionNo,
@@ -56,8 +54,6 @@ namespace RendaVik
                     bsDocId = oFileUploadBSResponse?.docId,
                     plDocId = oFileUploadPnLResponse?.docId,
                 });
-                string error = PortalError(oAuditReportDSCStep2Response.messages);
-                if (error != null) return error;
                 return await new CDSC(this).SignTaxAuditReportAsync(oAuditReportDSCStep2Response.data);
             }
             catch (Exception e)
@@ -69,7 +65,7 @@ namespace RendaVik
         /// <summary>Uploads one document (BS or PL) for a worklist request.</summary>
         private async Task<FileUploadBSPLResponse> UploadAuditDocumentAsync(string transactionNo, string docTypeCd, string path)
         {
-            return await PostJsonAsync<FileUploadBSPLResponse>("https://eportal.incometax.gov.in/iec/formfilingapi/auth/uploadDocument", new
+            return await PostPortalAsync<FileUploadBSPLResponse>("https://eportal.incometax.gov.in/iec/formfilingapi/auth/uploadDocument", new
             {
                 workList = transactionNo,
                 docTypeCd,

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using Newtonsoft.Json.Linq;
 using System.Net.Http;
 using System.Text;
 using System.Threading.Tasks;
@@ -77,6 +78,26 @@ namespace RendaVik
             Directory.CreateDirectory(Path.GetDirectoryName(path));
             File.WriteAllBytes(path, await res.Content.ReadAsByteArrayAsync());
             return path;
+        }
+
+        /// <summary>
+        /// Posts the body as JSON with the session's client and reads the reply as T; a reply whose
+        /// messages hold an error, or no reply, throws InvalidOperationException with its text.
+        /// </summary>
+        internal async Task<T> PostPortalAsync<T>(string url, object body)
+        {
+            var res = await client.PostAsync(url, JsonBody(body));
+            if (res == null)
+            {
+                throw new InvalidOperationException("No answer from the portal");
+            }
+            var reply = JObject.Parse(await res.Content.ReadAsStringAsync());
+            var errors = (reply["messages"] ?? new JArray()).Where(m => ((string)m["type"] ?? "").ToUpper() == "ERROR").Select(m => (string)m["desc"]).ToArray();
+            if (errors.Length > 0)
+            {
+                throw new InvalidOperationException(string.Join("\r\n", errors));
+            }
+            return reply.ToObject<T>();
         }
 
         private static StringContent JsonBody(object value)

@@ -5,14 +5,12 @@ namespace RendaVik
 {
     /// <summary>
     /// Step replies and forms of the Form 29B, 3CB-3CD and 3CA-3CD filings, and the worklist
-    /// header. A reply's messages carry the portal's refusal as an error message.
+    /// header. A reply's messages, which carry the portal's refusal, are read by PostPortalAsync.
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
     public class Form29BStep1Response
     {
-        public LoginResultDataMessage[] messages { get; set; }
-        public object[] errors { get; set; }
         public Form29BStep1ResponseData data { get; set; }
     }
 
@@ -34,8 +32,6 @@ namespace RendaVik
     [ClassInterface(ClassInterfaceType.AutoDual)]
     public class AuditReportDSCStep2Response
     {
-        public LoginResultDataMessage[] messages { get; set; }
-        public object[] errors { get; set; }
         public AuditReportDSCStep2ResponseData data { get; set; }
     }
 
@@ -47,8 +43,6 @@ namespace RendaVik
     [ClassInterface(ClassInterfaceType.AutoDual)]
     public class FileUploadBSPLResponse
     {
-        public LoginResultDataMessage[] messages { get; set; }
-        public object[] errors { get; set; }
         public string docId { get; set; }
         public Datum[] data { get; set; }
     }
