@@ -29,15 +29,15 @@ namespace VelteRio
         /// stop these values being matched.
         /// </summary>
         [JsonProperty("ctgtype")]
-		public string Ctgtype { get; }
+		public string Ctgtype { get; set; }
 
 		[JsonProperty("ruleNo")]
-		public string RuleNo { get; }
+		public string RuleNo { get; set; }
 
 		[JsonProperty("asperitrField")]
-		public string AsperitrField { get; }
+		public string AsperitrField { get; set; }
 
 		[JsonProperty("aspercomputed")]
-		public string Aspercomputed { get; }
+		public string Aspercomputed { get; set; }
     }
 }
