@@ -68,6 +68,7 @@ public class PrefillDetailTests : IDisposable
         Assert.Equal("4 Park Street, Kolkata, West Bengal 700016", prefill.CompanyAddress);
         Assert.Contains("<strPaidUpCapital>42500000</strPaidUpCapital>", prefill.GetCINDetail("L51909WB1995PLC071234"));
         Assert.Contains("SAMPLE SOFTWARE PRIVATE LIMITED", prefill.GetCINDetailNew("U72200KA2010PTC054321", 0));
+        Assert.True(ServicePointManager.SecurityProtocol.HasFlag(SecurityProtocolType.Tls12));
         Assert.Contains("SAMPLE SOFTWARE PRIVATE LIMITED", prefill.GetCINDetailNewBKP("U72200KA2010PTC054321", 0));
     }
 

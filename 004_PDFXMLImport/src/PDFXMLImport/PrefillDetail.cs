@@ -449,7 +449,7 @@ namespace PDFXMLImport
 
             try
             {
-                ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls;
+                ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
                 soapEnvelopeXml.LoadXml(sMain);
 
                 req.Headers.Add("ContentType", "text/xml; charset=utf-8");
