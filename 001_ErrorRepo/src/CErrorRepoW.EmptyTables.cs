@@ -1,7 +1,7 @@
 namespace ErrorRepo
 {
-    // Added: GetErrorMessage calls these e-methods, but the first commit holds no code table for
-    // them; with no codes to look up, each returns an empty string, as for an unknown code.
+    // GetErrorMessage calls these e-methods too; they hold no codes, so each returns an empty
+    // string, as for an unknown code.
     public partial class CErrorRepoW
     {
         private string e03(string serror) { return string.Empty; }
