@@ -214,8 +214,7 @@ namespace PDFXMLImport
                 using (StreamReader rd = new StreamReader(Serviceres.GetResponseStream()))
                 {
                     string ServiceResult = rd.ReadToEnd();
-                    TextReader reader = new StringReader(ServiceResult);
-                    XmlReader xmlreader = new XmlTextReader(reader) { XmlResolver = null };
+                    XmlReader xmlreader = new XmlTextReader(new StringReader(ServiceResult)) { XmlResolver = null };
 
                     ds.ReadXml(xmlreader);
 
@@ -260,8 +259,7 @@ namespace PDFXMLImport
                 {
                     string ServiceResult = rd.ReadToEnd();
 
-                    TextReader reader = new StringReader(ServiceResult);
-                    XmlReader xmlreader = new XmlTextReader(reader) { XmlResolver = null };
+                    XmlReader xmlreader = new XmlTextReader(new StringReader(ServiceResult)) { XmlResolver = null };
 
                     ds.ReadXml(xmlreader);
                     return ServiceResult;
@@ -287,8 +285,7 @@ namespace PDFXMLImport
                 using (StreamReader rd = new StreamReader(Serviceres.GetResponseStream()))
                 {
                     string ServiceResult = rd.ReadToEnd();
-                    TextReader reader = new StringReader(ServiceResult);
-                    XmlReader xmlreader = new XmlTextReader(reader) { XmlResolver = null };
+                    XmlReader xmlreader = new XmlTextReader(new StringReader(ServiceResult)) { XmlResolver = null };
 
                     ds.ReadXml(xmlreader);
 
