@@ -290,8 +290,7 @@ namespace PDFXMLImport
                     ds.ReadXml(xmlreader);
 
 
-                    DataTable dt = ds.Tables[3];
-                    _CompanyAddress = Convert.ToString(dt.Rows[0]["strCompanyAddress"]);
+                    _CompanyAddress = Convert.ToString(ds.Tables[3].Rows[0]["strCompanyAddress"]);
                     _CompanyName = Convert.ToString(ds.Tables[3].Rows[0]["strCompanyName"]);
                 }
             }
