@@ -32,9 +32,7 @@ namespace clsPDFXMLImport
             // template's PDF version is kept.
             FileStream outputPDF = new FileStream(sPDFName, FileMode.Create, FileAccess.Write);
             PdfStamper signedPDF = new PdfStamper(originalPDF, outputPDF, originalPDF.PdfVersion, true);
-            AcroFields fieldsInsert = signedPDF.AcroFields;
-
-            XfaForm xml = fieldsInsert.Xfa;
+            XfaForm xml = signedPDF.AcroFields.Xfa;
      
             // Fills the XFA data from the XML file path; an AcroForm-only template has no XFA to
             // fill.
