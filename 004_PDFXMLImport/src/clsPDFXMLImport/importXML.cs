@@ -32,11 +32,11 @@ namespace clsPDFXMLImport
             // template's PDF version is kept.
             FileStream outputPDF = new FileStream(sPDFName, FileMode.Create, FileAccess.Write);
             PdfStamper signedPDF = new PdfStamper(originalPDF, outputPDF, originalPDF.PdfVersion, true);
-            XfaForm xml = signedPDF.AcroFields.Xfa;
+            XfaForm xfa = signedPDF.AcroFields.Xfa;
      
             // Fills the XFA data from the XML file path; an AcroForm-only template has no XFA to
             // fill.
-            xml.FillXfaForm(sXMLName);
+            xfa.FillXfaForm(sXMLName);
             // Close writes the stamped output; the package leaves the file stream open, so it is closed here.
             signedPDF.Close();
             outputPDF.Close();
