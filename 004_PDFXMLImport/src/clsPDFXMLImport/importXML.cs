@@ -31,14 +31,14 @@ namespace clsPDFXMLImport
             // signatures stay intact and changes are added as an incremental update; the
             // template's PDF version is kept.
             FileStream outputPDF = new FileStream(sPDFName, FileMode.Create, FileAccess.Write);
-            PdfStamper signedPDF = new PdfStamper(originalPDF, outputPDF, originalPDF.PdfVersion, true);
-            XfaForm xfa = signedPDF.AcroFields.Xfa;
+            PdfStamper stampedPDF = new PdfStamper(originalPDF, outputPDF, originalPDF.PdfVersion, true);
+            XfaForm xfa = stampedPDF.AcroFields.Xfa;
      
             // Fills the XFA data from the XML file path; an AcroForm-only template has no XFA to
             // fill.
             xfa.FillXfaForm(sXMLName);
             // Close writes the stamped output; the package leaves the file stream open, so it is closed here.
-            signedPDF.Close();
+            stampedPDF.Close();
             outputPDF.Close();
 
             
