@@ -10,8 +10,7 @@ namespace ConsoleApp20
             {
                 // Negative input gives 16-digit two's complement, e.g. "-1" becomes
                 // FFFFFFFFFFFFFFFF.
-                string bs = string.Format("{0:x}", Convert.ToInt64(sNo));
-                return bs.ToUpper();
+                return string.Format("{0:x}", Convert.ToInt64(sNo)).ToUpper();
             }
             catch
             {
