@@ -10,7 +10,7 @@ using Newtonsoft.Json;
 using RendaVik;
 using Xunit;
 
-public class RendaVikBuildTests
+public class Form10BAndClientTests
 {
     [Fact]
     public void Form10BInitDataBecomesTheOnlineFormAndNoDataGivesNull()
