@@ -1,7 +1,7 @@
 // The three audit-report schema namespaces (C3CDSchema, C3CB3CDSchema, C3CA3CDSchema) were generated from
 // sibling schemas; a type that one of them names but only a sibling holds is taken from that sibling here.
-// Inside a namespace its own types come before these aliases. The names that no namespace defined are written
-// in RendaVik.C3CDSchema below and reached the same way.
+// Inside a namespace its own types come before these aliases. The types that none of the three holds are in
+// RendaVik.C3CDSchema below and reached the same way.
 global using Additions = RendaVik.C3CDSchema.Additions;
 global using AdditionsInfo = RendaVik.C3CA3CDSchema.AdditionsInfo;
 global using AddressDetails2 = RendaVik.C3CDSchema.AddressDetails2;
@@ -48,7 +48,7 @@ global using Form3cdFirmAopDetailNew = RendaVik.C3CDSchema.Form3cdFirmAopDetailN
 
 namespace RendaVik.C3CDSchema
 {
-    // Named by the Json classes of all three schemas and defined by none; no code reads their members.
+    // Named by the Json classes of all three schemas; no code reads their members.
     public class FORM3CB { }
     public class C3CDAttachmentDocument { }
     public class F3cdFirmAopDtlChangeInNature { }

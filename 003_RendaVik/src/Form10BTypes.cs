@@ -17,7 +17,7 @@ namespace RendaVik
     }
 
     /// <summary>
-    /// Reply of the first Form 10B step; no code reads its members yet.
+    /// Reply of the first Form 10B step; no code reads its members.
     /// </summary>
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.AutoDual)]
