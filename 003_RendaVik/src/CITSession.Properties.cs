@@ -158,13 +158,13 @@ namespace RendaVik
         public ITRReturnSubmitRequestDataFinalResponse oITRReturnSubmitRequestDataFinalResponse { get => this._itrReturnSubmitRequestDataFinalResponse; set => this._itrReturnSubmitRequestDataFinalResponse = value; }
         /// <summary>
         /// Holds whatever filing status array was last assigned. It is null before the first
-        /// assignment and is not cleared between calls.
+        /// assignment, and DoLoginAsync clears it before each login.
         /// </summary>
         [ComVisible(true)]
         public FilingStatus[] filingstatusArr { get => this._filingstatus; set => this._filingstatus = value; }
 
         /// <summary>
-        /// A plain auto-property with no checks. Nothing in the code shown assigns it.
+        /// A plain auto-property with no checks. DoLoginAsync sets it to the session's cookie header.
         /// </summary>
         [ComVisible(true)]
         public string sSessionID { get; set; }
