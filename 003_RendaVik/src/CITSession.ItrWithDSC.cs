@@ -24,13 +24,13 @@ namespace RendaVik
             }
             filingtypecode = (filingtypecode ?? "O").ToUpper();
             incomeTaxsectionCode = incomeTaxsectionCode ?? "11";
-            re = new ITRReturnSubmitRequestData
+            _itrReturnSubmitRequestData = new ITRReturnSubmitRequestData
             {
                 header = new ITRReturnSubmitRequestHeader { formName = itrtype, mimeType = "json", entityType = entitytype ?? "P", entityNum = oLoginResponse.entity, ay = AssmentYear, createdBy = oLoginResponse.entity, filingTypeCd = filingtypecode, filingMode = "OF", incomeTaxSecCd = incomeTaxsectionCode, submittedBy = "REP" },
                 formData = JObject.Parse(sjsonData),
             };
-            oITRReturnSubmitRequestDataFinalSubmit = new ITRReturnSubmitRequestDataFinalSubmit { formData = re };
-            var res = await client.PostAsync("https://eportal.incometax.gov.in/iec/itrweb/auth/v0.1/returns/submit", JsonBody(re));
+            oITRReturnSubmitRequestDataFinalSubmit = new ITRReturnSubmitRequestDataFinalSubmit { formData = _itrReturnSubmitRequestData };
+            var res = await client.PostAsync("https://eportal.incometax.gov.in/iec/itrweb/auth/v0.1/returns/submit", JsonBody(_itrReturnSubmitRequestData));
             if (res == null)
             {
                 return "No answer from the portal";

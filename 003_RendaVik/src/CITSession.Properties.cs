@@ -31,7 +31,7 @@ namespace RendaVik
         private string _refYear29B = "";
         private C29BOnline bjson29BOnline = null;
         private Form29BStep1Response _form29BStep1Response = null;
-        private ITRReturnSubmitRequestData re = null;
+        private ITRReturnSubmitRequestData _itrReturnSubmitRequestData = null;
         private ITRFinalSubmitResponse1 _ITRFinalSubmitResponse1 = null;
         private ITRFinalSubmitResponse2 _ITRFinalSubmitResponse2 = null;
         private ITRReturnSubmitResult _iTRReturnSubmitResult = null;
