@@ -84,7 +84,7 @@ namespace RendaVik
 
 			};
 		}
-		void InintHeaders()
+		void InitHeaders()
 		{
 			DefaultRequestHeaders.Add("Connection", "keep-alive");
 			DefaultRequestHeaders.Add("Accept-Language", "en-GB,en-US;q=0.9,en;q=0.8,hi;q=0.7");

@@ -95,7 +95,7 @@ namespace RendaVik
         /// <summary>
         /// These headers are only applied when this method is called. No constructor calls it.
         /// </summary>
-        void InintHeaders()
+        void InitHeaders()
         {
           DefaultRequestHeaders.Add("Connection", "keep-alive");
          DefaultRequestHeaders.Add("Accept-Language", "en-GB,en-US;q=0.9,en;q=0.8,hi;q=0.7");

@@ -190,12 +190,12 @@ namespace RendaVik {
         /// Gives the literal text "null" for a null value, so concatenated JSON gets a null token
         /// instead of an empty string.
         /// </summary>
-        private String GetNullString(Object valUE) {
-            if (valUE == null) {
+        private String GetNullString(Object value) {
+            if (value == null) {
                 return "null";
             }
 
-            return valUE.ToString();
+            return value.ToString();
         }
 
         /// <summary>
