@@ -22,7 +22,6 @@ namespace RendaVik {
 
 		[ComVisible(true)]
 		public string[] GetAISNew(string sUserID, string sPassword, string year = "20202021") {
-			string[] m = { "ERRR" };
 			string[] p;
 			try {
 				// Task.Run moves the async call off the caller's thread, so its continuations
@@ -33,7 +32,7 @@ namespace RendaVik {
 			catch (Exception) {
 				// Any failure returns the single-entry "ERRR" array rather than throwing across
 				// COM.
-				p = m;
+				p = new[] { "ERRR" };
 			}
 			return p;
 		}

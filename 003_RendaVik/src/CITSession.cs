@@ -31,7 +31,7 @@ namespace RendaVik
 			// Task.Run moves the async call onto a thread-pool thread before blocking on Result,
 			// so a caller's synchronization context cannot deadlock the await; failures surface as
 			// AggregateException.
-			var result = Task.Run(async () => await PostTax29BAsync(
+			return Task.Run(async () => await PostTax29BAsync(
 				sUserID,
 				sPassword,
 				year,
@@ -40,8 +40,6 @@ namespace RendaVik
 				filingType,
 				financialQtr
 			)).Result;
-
-			return result;
 		}
 
 	}

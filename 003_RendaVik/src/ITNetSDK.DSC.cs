@@ -25,9 +25,7 @@ namespace RendaVik {
             // Blocks the calling thread until the async flow finishes. Task.Run moves the work
             // onto a pool thread, so a COM or UI caller with a synchronization context does not
             // deadlock waiting on continuations that need that context.
-            Task<string> task = Task.Run(() => SignITR6Step2Async(mobNo, emailId, sTaxPayerPAN, incomeTaxSecCd, filingTypeCd));
-            var result = task.Result;
-            return result;
+            return Task.Run(() => SignITR6Step2Async(mobNo, emailId, sTaxPayerPAN, incomeTaxSecCd, filingTypeCd)).Result;
         }
         /// <summary>
         /// Registers the token signature, confirms verification and submits the ITR-6 return. It
@@ -207,9 +205,7 @@ namespace RendaVik {
             if (_client == null) {
                 return "Invalid Session";
             }
-            Task<string> task = Task.Run(() => SignITR5Step2Async(mobNo, emailId, sTaxPayerPAN, incomeTaxSecCd, filingTypeCd));
-            var result = task.Result;
-            return result;
+            return Task.Run(() => SignITR5Step2Async(mobNo, emailId, sTaxPayerPAN, incomeTaxSecCd, filingTypeCd)).Result;
         }
 
         /// <summary>
