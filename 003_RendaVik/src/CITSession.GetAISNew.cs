@@ -22,19 +22,19 @@ namespace RendaVik {
 
 		[ComVisible(true)]
 		public string[] GetAISNew(string sUserID, string sPassword, string year = "20202021") {
-			string[] p;
+			string[] lines;
 			try {
 				// Task.Run moves the async call off the caller's thread, so its continuations
 				// don't need this thread; .Result then blocks and wraps any failure in an
 				// AggregateException.
-				p = Task.Run(() => GetAISNewAsync(sUserID, sPassword, year)).Result;
+				lines = Task.Run(() => GetAISNewAsync(sUserID, sPassword, year)).Result;
 			}
 			catch (Exception) {
 				// Any failure returns the single-entry "ERRR" array rather than throwing across
 				// COM.
-				p = new[] { "ERRR" };
+				lines = new[] { "ERRR" };
 			}
-			return p;
+			return lines;
 		}
 	}
 }
