@@ -179,7 +179,7 @@ namespace RendaVik
 
 					// A missing Location header throws NullReferenceException here, and the
 					// general catch swallows it.
-					if (!res.Content.ReadAsStringAsync().Result.ToString().Contains("<pathPrefix>"))
+					if (!res.Content.ReadAsStringAsync().Result.Contains("<pathPrefix>"))
 					{
 						if (res.Headers.Location.ToString().ToLower().Contains("/app/login.xhtml"))
 						{

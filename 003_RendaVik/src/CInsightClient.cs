@@ -181,7 +181,7 @@ namespace RendaVik
 					// A body without "<pathPrefix>" that carries a Location header pointing at the
 					// login page counts as an expired session. A null Location throws
 					// NullReferenceException, which the general catch below swallows.
-					if (!res.Content.ReadAsStringAsync().Result.ToString().Contains("<pathPrefix>"))
+					if (!res.Content.ReadAsStringAsync().Result.Contains("<pathPrefix>"))
 					    {
 						    if (res.Headers.Location.ToString().ToLower().Contains("/app/login.xhtml"))
 						    {
