@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using DscSigner;
 using ItPortal;
+using Newtonsoft.Json.Linq;
 using RendaVik;
 using Xunit;
 
@@ -16,6 +17,16 @@ public class AuditReportTests
     public AuditReportTests(PortalFixture fixture) => _portal = fixture.Portal;
 
     static string Sample(string name) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
+
+    // The sample report with an inadmissible amount beyond the 32-bit range, as the schema's other amounts allow.
+    static string WithLargeInadmissibleAmount(string name)
+    {
+        var report = JObject.Parse(File.ReadAllText(Sample(name)));
+        report["Form3cdInadm"] = new JObject { ["ParticularType"] = "Others", ["Particulars"] = "Penalty", ["Amount"] = 3000000000L };
+        string file = Path.GetTempFileName();
+        File.WriteAllText(file, report.ToString());
+        return file;
+    }
 
     FiledForm Filed(string client, string form) => AuditRoutes.Filed(_portal.Data).Single(f => f.entityNum == client && f.formName == form && f.refYear == "2024");
 
@@ -36,14 +47,15 @@ public class AuditReportTests
         var signer = new DscSignerServer();
         Environment.SetEnvironmentVariable("DSC_SIGNER_ADDRESS", signer.Start());
         var session = new CITSession();
-        string ack3cb = session.PostTax3CBCDWithDSC(Ca, Password, "2024", Firm, Sample("form3cb-3cd.json"), "O", "0", Sample("balance-sheet.pdf"), Sample("profit-and-loss.pdf"));
-        string ack3ca = new CITSession().PostTax3CACDWithDSC(Ca, Password, "2024", Company, Sample("form3ca-3cd.json"));
+        string ack3cb = session.PostTax3CBCDWithDSC(Ca, Password, "2024", Firm, WithLargeInadmissibleAmount("form3cb-3cd.json"), "O", "0", Sample("balance-sheet.pdf"), Sample("profit-and-loss.pdf"));
+        string ack3ca = new CITSession().PostTax3CACDWithDSC(Ca, Password, "2024", Company, WithLargeInadmissibleAmount("form3ca-3cd.json"));
         signer.Stop();
 
         FiledForm report = Filed(Firm, "3CB-3CD");
         Assert.Equal(ack3cb, report.ackId);
         Assert.Equal(new[] { session.oFileUploadBSResponse.docId, session.oFileUploadPnLResponse.docId }, report.docIds);
         Assert.Equal(Firm, session.oForm3CBUploaded.PartA.PAN);
+        Assert.Equal<long?>(3000000000L, session.oForm3CBUploaded.Form3cdInadm.Amount);
         Assert.Contains("TEST DSC SIGNER", report.signedBy);
         Assert.Equal(ack3ca, Filed(Company, "3CA-3CD").ackId);
     }

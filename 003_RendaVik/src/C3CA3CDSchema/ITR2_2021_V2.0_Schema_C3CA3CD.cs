@@ -109,7 +109,7 @@ namespace RendaVik.C3CA3CDSchema
         public string Particulars { get; set; }
 
         [Newtonsoft.Json.JsonProperty("Amount", Required = Newtonsoft.Json.Required.Always)]
-        public int? Amount { get; set; }
+        public long? Amount { get; set; }
     }
 
 

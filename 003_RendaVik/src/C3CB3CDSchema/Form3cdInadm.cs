@@ -16,6 +16,6 @@ namespace RendaVik.C3CB3CDSchema
         public string Particulars { get; set; }
     
         [Newtonsoft.Json.JsonProperty("Amount", Required = Newtonsoft.Json.Required.Always)]
-        public int? Amount { get; set; }
+        public long? Amount { get; set; }
     }
 }

@@ -15,7 +15,7 @@ namespace RendaVik.C3CDSchema
         public string Particulars { get; set; }
 
         [Newtonsoft.Json.JsonProperty("Amount", Required = Newtonsoft.Json.Required.Always)]
-        public int Amount { get; set; }
+        public long Amount { get; set; }
 
     }
 }
